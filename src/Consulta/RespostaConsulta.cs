@@ -3,6 +3,7 @@
  * typed message list and the query's sequence identifier.
  */
 using System.Collections.Generic;
+using CydeRix.Familia;
 
 namespace CydeRix.Consulta
 {
