@@ -14,24 +14,23 @@ namespace CydeRix.FamiliaPositivo
     /// Holds a single panel item, whereas Operacoes_Parceladas holds a list of them, so code
     /// reading both must treat one as an object and the other as a collection.
     /// </summary>
-    class Cartao_Credito
+    public class Cartao_Credito
     {
-        internal Item_Painel_Controle item_painel_controle { get; set; }
+        public Item_Painel_Controle item_painel_controle { get; set; }
     }
 
     /// <summary>
-    /// Declared without an access modifier, so it is internal; like the other unmodified classes
-    /// here, only code in this assembly can name it.
+    /// Public like the other record classes here, so the reply fills it and callers can read it.
     /// </summary>
-    class Cheques_Sustados_Pelo_Motivo_21
+    public class Cheques_Sustados_Pelo_Motivo_21
     {
         /// <summary>
         /// The tamanhoRegistro, tipoRegistro and registro trio recurs on most record classes; as
         /// strings they keep any padding or leading zeros in the values exactly as received.
         /// </summary>
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
     /// <summary>
@@ -58,118 +57,117 @@ namespace CydeRix.FamiliaPositivo
         public List<string> Dranolix_Mensagem { get; set; } = new List<string>();
     }
 
-    class Consultas_Anteriores
+    public class Consultas_Anteriores
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoOcorrencia { get; set; }
-        internal string data { get; set; }
-        internal string moeda { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoOcorrencia { get; set; }
+        public string data { get; set; }
+        public string moeda { get; set; }
         /// <summary>
         /// Amounts are strings paired with moeda, so converting one needs a parse and attention to
         /// its currency field.
         /// </summary>
-        internal string valor { get; set; }
-        internal string informante { get; set; }
-        internal string produto { get; set; }
+        public string valor { get; set; }
+        public string informante { get; set; }
+        public string produto { get; set; }
     }
 
-    class Debitos
+    public class Debitos
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoOcorrencia { get; set; }
-        internal string contrato { get; set; }
-        internal string dataOcorrencia { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoOcorrencia { get; set; }
+        public string contrato { get; set; }
+        public string dataOcorrencia { get; set; }
         /// <summary>
         /// Each debt has two dates, dataOcorrencia and dataDisponibilizacao, both raw strings;
         /// compare them only after parsing, since string order follows the text format.
         /// </summary>
-        internal string dataDisponibilizacao { get; set; }
-        internal string moeda { get; set; }
-        internal string valor { get; set; }
-        internal string situacao { get; set; }
-        internal string informante { get; set; }
-        internal string informadoPeloConsulente { get; set; }
-        internal string cidade { get; set; }
-        internal string uf { get; set; }
-        internal string condicao { get; set; }
-        internal string condicaoMunicipio { get; set; }
+        public string dataDisponibilizacao { get; set; }
+        public string moeda { get; set; }
+        public string valor { get; set; }
+        public string situacao { get; set; }
+        public string informante { get; set; }
+        public string informadoPeloConsulente { get; set; }
+        public string cidade { get; set; }
+        public string uf { get; set; }
+        public string condicao { get; set; }
+        public string condicaoMunicipio { get; set; }
     }
 
-    class Devolucoes_Informadas_Pelo_Usuario
+    public class Devolucoes_Informadas_Pelo_Usuario
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
-    class Decisao
+    public class Decisao
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoDocumento { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoDocumento { get; set; }
         /// <summary>
         /// score and aprova arrive as text, so an approval check is a string comparison and any
         /// score threshold needs a parse first.
         /// </summary>
-        internal string score { get; set; }
-        internal string aprova { get; set; }
-        internal string texto { get; set; }
+        public string score { get; set; }
+        public string aprova { get; set; }
+        public string texto { get; set; }
     }
 
     /// <summary>
-    /// Public, but every member is internal and most member types are internal classes; making a
-    /// property public also requires making its type public, or the compiler reports inconsistent
-    /// accessibility.
+    /// Every member and member type is public, so Newtonsoft.Json fills each record group by name
+    /// and callers read it back.
     /// </summary>
     public class Familia
     {
-        internal Resumo_De_Acoes_Civeis resumo_de_acoes_civeis { get; set; }
-        internal List<Relacao_De_Acoes_Civeis> relacao_de_acoes_civeis { get; set; }
-        internal Resumo_Ocorrencias_De_Debitos resumo_ocorrencias_de_debitos { get; set; }
-        internal ResumoConsultas_Anteriores_90_Dias resumoConsultas_anteriores_90_dias { get; set; }
+        public Resumo_De_Acoes_Civeis resumo_de_acoes_civeis { get; set; }
+        public List<Relacao_De_Acoes_Civeis> relacao_de_acoes_civeis { get; set; }
+        public Resumo_Ocorrencias_De_Debitos resumo_ocorrencias_de_debitos { get; set; }
+        public ResumoConsultas_Anteriores_90_Dias resumoConsultas_anteriores_90_dias { get; set; }
         /// <summary>
         /// Record groups that can repeat are Lists and single records are plain objects; a group
         /// absent from the input stays null rather than empty.
         /// </summary>
-        internal List<Informacoes_Complementares> informacoes_complementares { get; set; }
-        internal List<Debitos> debitos { get; set; }
-        internal List<Consultas_Anteriores> consultas_anteriores { get; set; }
-        internal List<Titulos_Protestados> titulos_protestados { get; set; }
-        internal Resumo_Titulos_Protestados resumo_titulos_protestados { get; set; }
-        internal Resumo_Devolucoes_Informadas_Pelo_Ccf resumo_devolucoes_informadas_pelo_ccf { get; set; }
-        internal Nome_Documentos nome_documentos { get; set; }
-        internal Relacao_Devolucoes_Informadas_Pelo_Ccf relacao_devolucoes_informadas_pelo_ccf { get; set; }
-        internal Devolucoes_Informadas_Pelo_Usuario devolucoes_informadas_pelo_usuario { get; set; }
-        internal Cheques_Sustados_Pelo_Motivo_21 cheques_sustados_pelo_motivo_21 { get; set; }
-        internal Resumo_Devolucoes_Informada_Pelo_Usuario resumo_devolucoes_informada_pelo_usuario { get; set; }
-        internal List<Participacoes_Do_Documento_Consultado> participacoes_do_documento_consultado { get; set; }
-        internal Relacao_Falencia_Recuperacao_Judicial relacao_falencia_recuperacao_judicial { get; set; }
-        internal Identificacao identificacao { get; set; }
+        public List<Informacoes_Complementares> informacoes_complementares { get; set; }
+        public List<Debitos> debitos { get; set; }
+        public List<Consultas_Anteriores> consultas_anteriores { get; set; }
+        public List<Titulos_Protestados> titulos_protestados { get; set; }
+        public Resumo_Titulos_Protestados resumo_titulos_protestados { get; set; }
+        public Resumo_Devolucoes_Informadas_Pelo_Ccf resumo_devolucoes_informadas_pelo_ccf { get; set; }
+        public Nome_Documentos nome_documentos { get; set; }
+        public Relacao_Devolucoes_Informadas_Pelo_Ccf relacao_devolucoes_informadas_pelo_ccf { get; set; }
+        public Devolucoes_Informadas_Pelo_Usuario devolucoes_informadas_pelo_usuario { get; set; }
+        public Cheques_Sustados_Pelo_Motivo_21 cheques_sustados_pelo_motivo_21 { get; set; }
+        public Resumo_Devolucoes_Informada_Pelo_Usuario resumo_devolucoes_informada_pelo_usuario { get; set; }
+        public List<Participacoes_Do_Documento_Consultado> participacoes_do_documento_consultado { get; set; }
+        public Relacao_Falencia_Recuperacao_Judicial relacao_falencia_recuperacao_judicial { get; set; }
+        public Identificacao identificacao { get; set; }
         /// <summary>
         /// Typed object, so its content keeps whatever shape the deserializer gives it and must be
         /// cast or inspected by callers.
         /// </summary>
-        internal object localizacao { get; set; }
-        internal Outras_Grafias outras_grafias { get; set; }
-        internal List<Score_Classificacao_Varios_Modelos> score_classificacao_varios_modelos { get; set; }
+        public object localizacao { get; set; }
+        public Outras_Grafias outras_grafias { get; set; }
+        public List<Score_Classificacao_Varios_Modelos> score_classificacao_varios_modelos { get; set; }
         /// <summary>
         /// Entry to the nested panel: painel_controle_positivo,
         /// indicadores_positivos_comportamento_pagamento, nota_pontualidade, then cartao_credito or
         /// operacoes_parceladas, ending at Item_Painel_Controle; every level can be null, so each
         /// step needs a check.
         /// </summary>
-        internal Painel_Controle_Positivo painel_controle_positivo { get; set; }
-        internal Status_Consumidor status_consumidor { get; set; }
-        internal Mensagem_Registro mensagem_registro { get; set; }
-        internal List<Telefone_Vinculado_Documento_Informado> telefone_vinculado_documento_informado { get; set; }
-        internal List<Resumo_Consultas_Anteriores> resumo_consultas_anteriores { get; set; }
-        internal List<Relacao_Consultas_Anteriores_Credito_Segmento> relacao_consultas_anteriores_credito_segmento { get; set; }
-        internal Decisao decisao { get; set; }
+        public Painel_Controle_Positivo painel_controle_positivo { get; set; }
+        public Status_Consumidor status_consumidor { get; set; }
+        public Mensagem_Registro mensagem_registro { get; set; }
+        public List<Telefone_Vinculado_Documento_Informado> telefone_vinculado_documento_informado { get; set; }
+        public List<Resumo_Consultas_Anteriores> resumo_consultas_anteriores { get; set; }
+        public List<Relacao_Consultas_Anteriores_Credito_Segmento> relacao_consultas_anteriores_credito_segmento { get; set; }
+        public Decisao decisao { get; set; }
     }
 
     /// <summary>
@@ -239,235 +237,235 @@ namespace CydeRix.FamiliaPositivo
     /// Each earlier query carries its activity classification as three code and description pairs:
     /// ramoAtividade, grupo and segmento.
     /// </summary>
-    class Relacao_Consultas_Anteriores_Credito_Segmento
+    public class Relacao_Consultas_Anteriores_Credito_Segmento
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoDocumento { get; set; }
-        internal string tipoOcorrencia { get; set; }
-        internal string data { get; set; }
-        internal string moeda { get; set; }
-        internal string valor { get; set; }
-        internal string informante { get; set; }
-        internal string ramoAtividade { get; set; }
-        internal string descricaoRamo { get; set; }
-        internal string grupo { get; set; }
-        internal string descricaoGrupo { get; set; }
-        internal string segmento { get; set; }
-        internal string descricaoSegmento { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoDocumento { get; set; }
+        public string tipoOcorrencia { get; set; }
+        public string data { get; set; }
+        public string moeda { get; set; }
+        public string valor { get; set; }
+        public string informante { get; set; }
+        public string ramoAtividade { get; set; }
+        public string descricaoRamo { get; set; }
+        public string grupo { get; set; }
+        public string descricaoGrupo { get; set; }
+        public string segmento { get; set; }
+        public string descricaoSegmento { get; set; }
     }
 
-    class Resumo_Consultas_Anteriores
+    public class Resumo_Consultas_Anteriores
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoDocumento { get; set; }
-        internal string numeroDocumento { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoDocumento { get; set; }
+        public string numeroDocumento { get; set; }
         /// <summary>
         /// An overall count plus three month counts, each with its own period string; all are text,
         /// so any sum needs parsing.
         /// </summary>
-        internal string totalDeConsultas { get; set; }
-        internal string periodoInicial { get; set; }
-        internal string periodoFinal { get; set; }
-        internal string totalUltimoMes { get; set; }
-        internal string periodo { get; set; }
-        internal string totalPenultimoMes { get; set; }
-        internal string periodoPenultimoMes { get; set; }
-        internal string totalAntePenultimoMes { get; set; }
-        internal string periodoAntePenultimoMes { get; set; }
+        public string totalDeConsultas { get; set; }
+        public string periodoInicial { get; set; }
+        public string periodoFinal { get; set; }
+        public string totalUltimoMes { get; set; }
+        public string periodo { get; set; }
+        public string totalPenultimoMes { get; set; }
+        public string periodoPenultimoMes { get; set; }
+        public string totalAntePenultimoMes { get; set; }
+        public string periodoAntePenultimoMes { get; set; }
     }
 
-    class Telefone_Vinculado_Documento_Informado
+    public class Telefone_Vinculado_Documento_Informado
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string ddd { get; set; }
-        internal string telefone { get; set; }
-        internal string endereco { get; set; }
-        internal string bairro { get; set; }
-        internal string cep { get; set; }
-        internal string cidade { get; set; }
-        internal string uf { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string ddd { get; set; }
+        public string telefone { get; set; }
+        public string endereco { get; set; }
+        public string bairro { get; set; }
+        public string cep { get; set; }
+        public string cidade { get; set; }
+        public string uf { get; set; }
     }
 
-    class Identificacao
+    public class Identificacao
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string documento { get; set; }
-        internal string nome { get; set; }
-        internal string nomeMae { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string documento { get; set; }
+        public string nome { get; set; }
+        public string nomeMae { get; set; }
         /// <summary>
         /// Dates and counts such as dataNascimento and numeroDependentes are strings, so no date or
         /// number validation happens when they are loaded.
         /// </summary>
-        internal string dataNascimento { get; set; }
-        internal string numeroRG { get; set; }
-        internal string orgaoEmissor { get; set; }
+        public string dataNascimento { get; set; }
+        public string numeroRG { get; set; }
+        public string orgaoEmissor { get; set; }
         /// <summary>
         /// When these members are bound from JSON it is by name, so renaming one such as
         /// unidadeFedarativaRG changes the key it reads unless a JsonProperty attribute keeps it.
         /// </summary>
-        internal string unidadeFedarativaRG { get; set; }
-        internal string dataEmissaoRG { get; set; }
-        internal string sexoConsultado { get; set; }
-        internal string cidadeNascimento { get; set; }
-        internal string estadoCivil { get; set; }
-        internal string numeroDependentes { get; set; }
-        internal string grauInstrucao { get; set; }
-        internal string situacaoReceita { get; set; }
-        internal string dataAtualizacao { get; set; }
-        internal string regiaoCpf { get; set; }
-        internal string tituloEleitor { get; set; }
-        internal string obito { get; set; }
+        public string unidadeFedarativaRG { get; set; }
+        public string dataEmissaoRG { get; set; }
+        public string sexoConsultado { get; set; }
+        public string cidadeNascimento { get; set; }
+        public string estadoCivil { get; set; }
+        public string numeroDependentes { get; set; }
+        public string grauInstrucao { get; set; }
+        public string situacaoReceita { get; set; }
+        public string dataAtualizacao { get; set; }
+        public string regiaoCpf { get; set; }
+        public string tituloEleitor { get; set; }
+        public string obito { get; set; }
     }
 
-    class Indicadores_Positivos_Comportamento_Consumo
+    public class Indicadores_Positivos_Comportamento_Consumo
     {
-        internal Nota_Comportamento_Contratos_Recentes nota_comportamento_contratos_recentes { get; set; }
+        public Nota_Comportamento_Contratos_Recentes nota_comportamento_contratos_recentes { get; set; }
     }
 
-    class Indicadores_Positivos_Comportamento_Pagamento
+    public class Indicadores_Positivos_Comportamento_Pagamento
     {
-        internal Nota_Pontualidade nota_pontualidade { get; set; }
-        internal Nota_Comportamento_Fatura_Em_Atraso nota_comportamento_fatura_em_atraso { get; set; }
+        public Nota_Pontualidade nota_pontualidade { get; set; }
+        public Nota_Comportamento_Fatura_Em_Atraso nota_comportamento_fatura_em_atraso { get; set; }
     }
 
-    class Informacoes_Complementares
+    public class Informacoes_Complementares
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string texto { get; set; }
-        internal string origem { get; set; }
-        internal string ufOrigem { get; set; }
-        internal string tipo { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string texto { get; set; }
+        public string origem { get; set; }
+        public string ufOrigem { get; set; }
+        public string tipo { get; set; }
     }
 
     /// <summary>
     /// A description and value pair; valor is text, so a grade or amount in it needs parsing.
     /// </summary>
-    class Item_Painel_Controle
+    public class Item_Painel_Controle
     {
-        internal string descricao { get; set; }
-        internal string valor { get; set; }
+        public string descricao { get; set; }
+        public string valor { get; set; }
     }
 
-    class Nota_Comportamento_Contratos_Recentes
+    public class Nota_Comportamento_Contratos_Recentes
     {
-        internal string nota { get; set; }
+        public string nota { get; set; }
     }
 
     /// <summary>
     /// Splits punctuality into instalment operations, a list of items, and credit card, a single
     /// item wrapped in Cartao_Credito.
     /// </summary>
-    class Nota_Pontualidade
+    public class Nota_Pontualidade
     {
-        internal Operacoes_Parceladas operacoes_parceladas { get; set; }
-        internal Cartao_Credito cartao_credito { get; set; }
+        public Operacoes_Parceladas operacoes_parceladas { get; set; }
+        public Cartao_Credito cartao_credito { get; set; }
     }
 
-    class Operacoes_Parceladas
+    public class Operacoes_Parceladas
     {
-        internal List<Item_Painel_Controle> item_painel_controle { get; set; }
+        public List<Item_Painel_Controle> item_painel_controle { get; set; }
     }
 
-    class Outras_Grafias
+    public class Outras_Grafias
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
 
 
-    class Painel_Controle_Positivo
+    public class Painel_Controle_Positivo
     {
-        internal Indicadores_Positivos_Comportamento_Pagamento indicadores_positivos_comportamento_pagamento { get; set; }
+        public Indicadores_Positivos_Comportamento_Pagamento indicadores_positivos_comportamento_pagamento { get; set; }
         /// <summary>
         /// The consumption branch ends in a single nota string, unlike the payment branch, which
         /// ends in panel items.
         /// </summary>
-        internal Indicadores_Positivos_Comportamento_Consumo indicadores_positivos_comportamento_consumo { get; set; }
+        public Indicadores_Positivos_Comportamento_Consumo indicadores_positivos_comportamento_consumo { get; set; }
     }
 
-    class Mensagem_Registro
+    public class Mensagem_Registro
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
-    class Nome_Documentos
+    public class Nome_Documentos
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
-    class Nota_Comportamento_Fatura_Em_Atraso
+    public class Nota_Comportamento_Fatura_Em_Atraso
     {
-        internal string nota { get; set; }
+        public string nota { get; set; }
     }
 
     /// <summary>
     /// Links two documents, A and B, each with its own type and number, along with a share amount,
     /// a percentage and an entry date, all as text.
     /// </summary>
-    class Participacoes_Do_Documento_Consultado
+    public class Participacoes_Do_Documento_Consultado
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoDocumentoA { get; set; }
-        internal string numeroDocumentoA { get; set; }
-        internal string razaoSocial { get; set; }
-        internal string tipoMoeda { get; set; }
-        internal string valor { get; set; }
-        internal string observacao { get; set; }
-        internal string valorEmPercentual { get; set; }
-        internal string dataDeEntrada { get; set; }
-        internal string funcao { get; set; }
-        internal string tipoDocumentoB { get; set; }
-        internal string numeroDocumentoB { get; set; }
-        internal string tipoSocio { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoDocumentoA { get; set; }
+        public string numeroDocumentoA { get; set; }
+        public string razaoSocial { get; set; }
+        public string tipoMoeda { get; set; }
+        public string valor { get; set; }
+        public string observacao { get; set; }
+        public string valorEmPercentual { get; set; }
+        public string dataDeEntrada { get; set; }
+        public string funcao { get; set; }
+        public string tipoDocumentoB { get; set; }
+        public string numeroDocumentoB { get; set; }
+        public string tipoSocio { get; set; }
     }
 
-    class Relacao_Devolucoes_Informadas_Pelo_Ccf
+    public class Relacao_Devolucoes_Informadas_Pelo_Ccf
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
 
     }
 
-    class Relacao_De_Acoes_Civeis
+    public class Relacao_De_Acoes_Civeis
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string vara { get; set; }
-        internal string processo { get; set; }
-        internal string acaoCivel { get; set; }
-        internal string dataDistribuicao { get; set; }
-        internal string autor { get; set; }
-        internal string valor { get; set; }
-        internal string praca { get; set; }
-        internal string uf { get; set; }
-        internal string codigoMunicipio { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string vara { get; set; }
+        public string processo { get; set; }
+        public string acaoCivel { get; set; }
+        public string dataDistribuicao { get; set; }
+        public string autor { get; set; }
+        public string valor { get; set; }
+        public string praca { get; set; }
+        public string uf { get; set; }
+        public string codigoMunicipio { get; set; }
     }
 
-    class Relacao_Falencia_Recuperacao_Judicial
+    public class Relacao_Falencia_Recuperacao_Judicial
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
     /// <summary>
@@ -475,83 +473,83 @@ namespace CydeRix.FamiliaPositivo
     /// link between a year, its month and its count, so all three must be read with the same
     /// number.
     /// </summary>
-    class ResumoConsultas_Anteriores_90_Dias
+    public class ResumoConsultas_Anteriores_90_Dias
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string total { get; set; }
-        internal string ano_1 { get; set; }
-        internal string mes_1 { get; set; }
-        internal string total_1 { get; set; }
-        internal string ano_2 { get; set; }
-        internal string mes_2 { get; set; }
-        internal string total_2 { get; set; }
-        internal string ano_3 { get; set; }
-        internal string mes_3 { get; set; }
-        internal string total_3 { get; set; }
-        internal string ano_4 { get; set; }
-        internal string mes_4 { get; set; }
-        internal string total_4 { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string total { get; set; }
+        public string ano_1 { get; set; }
+        public string mes_1 { get; set; }
+        public string total_1 { get; set; }
+        public string ano_2 { get; set; }
+        public string mes_2 { get; set; }
+        public string total_2 { get; set; }
+        public string ano_3 { get; set; }
+        public string mes_3 { get; set; }
+        public string total_3 { get; set; }
+        public string ano_4 { get; set; }
+        public string mes_4 { get; set; }
+        public string total_4 { get; set; }
     }
 
-    class Resumo_Devolucoes_Informadas_Pelo_Ccf
+    public class Resumo_Devolucoes_Informadas_Pelo_Ccf
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
-    class Resumo_Devolucoes_Informada_Pelo_Usuario
+    public class Resumo_Devolucoes_Informada_Pelo_Usuario
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
     }
 
-    class Resumo_De_Acoes_Civeis
+    public class Resumo_De_Acoes_Civeis
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string quantidade { get; set; }
-        internal string periodoInicial { get; set; }
-        internal string periodoFinal { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string quantidade { get; set; }
+        public string periodoInicial { get; set; }
+        public string periodoFinal { get; set; }
     }
 
-    class Resumo_Ocorrencias_De_Debitos
+    public class Resumo_Ocorrencias_De_Debitos
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
         /// <summary>
         /// Debtor and guarantor totals are counted apart; the first debt and the largest debt each
         /// come as a date and value pair.
         /// </summary>
-        internal string totalDevedor { get; set; }
-        internal string totalAvalista { get; set; }
-        internal string valorAcomulado { get; set; }
-        internal string dataPrimeiroDebito { get; set; }
-        internal string valorPrimeiroDebito { get; set; }
-        internal string dataMaiorDebito { get; set; }
-        internal string valorMaiorDebito { get; set; }
+        public string totalDevedor { get; set; }
+        public string totalAvalista { get; set; }
+        public string valorAcomulado { get; set; }
+        public string dataPrimeiroDebito { get; set; }
+        public string valorPrimeiroDebito { get; set; }
+        public string dataMaiorDebito { get; set; }
+        public string valorMaiorDebito { get; set; }
     }
 
-    class Resumo_Titulos_Protestados
+    public class Resumo_Titulos_Protestados
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
         /// <summary>
         /// total and valorAcumulado summarize the protests, with moeda giving the currency of the
         /// accumulated value; all are text.
         /// </summary>
-        internal string total { get; set; }
-        internal string uf { get; set; }
-        internal string periodoInicial { get; set; }
-        internal string periodoFinal { get; set; }
-        internal string moeda { get; set; }
-        internal string valorAcumulado { get; set; }
+        public string total { get; set; }
+        public string uf { get; set; }
+        public string periodoInicial { get; set; }
+        public string periodoFinal { get; set; }
+        public string moeda { get; set; }
+        public string valorAcumulado { get; set; }
     }
 
     /// <summary>
@@ -559,48 +557,48 @@ namespace CydeRix.FamiliaPositivo
     /// classificacaoAlfabetica are separate fields, and probabilidade is text, so parse it before
     /// comparing.
     /// </summary>
-    class Score_Classificacao_Varios_Modelos
+    public class Score_Classificacao_Varios_Modelos
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoScore { get; set; }
-        internal string score { get; set; }
-        internal string valor { get; set; }
-        internal string planoExecucao { get; set; }
-        internal string modeloPlano { get; set; }
-        internal string nomePlano { get; set; }
-        internal string modeloScore { get; set; }
-        internal string nomeScore { get; set; }
-        internal string classificacaoNumerica { get; set; }
-        internal string classificacaoAlfabetica { get; set; }
-        internal string probabilidade { get; set; }
-        internal string texto { get; set; }
-        internal string codigoNaturezaModelo { get; set; }
-        internal string descricaoNatureza { get; set; }
-        internal string texto2 { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoScore { get; set; }
+        public string score { get; set; }
+        public string valor { get; set; }
+        public string planoExecucao { get; set; }
+        public string modeloPlano { get; set; }
+        public string nomePlano { get; set; }
+        public string modeloScore { get; set; }
+        public string nomeScore { get; set; }
+        public string classificacaoNumerica { get; set; }
+        public string classificacaoAlfabetica { get; set; }
+        public string probabilidade { get; set; }
+        public string texto { get; set; }
+        public string codigoNaturezaModelo { get; set; }
+        public string descricaoNatureza { get; set; }
+        public string texto2 { get; set; }
     }
 
-    class Status_Consumidor
+    public class Status_Consumidor
     {
-        internal string mensagem { get; set; }
+        public string mensagem { get; set; }
     }
 
     /// <summary>
     /// One protest per element, with valor paired to moeda; the count in
     /// Resumo_Titulos_Protestados.total is separate text and is not derived from this list.
     /// </summary>
-    class Titulos_Protestados
+    public class Titulos_Protestados
     {
-        internal string tamanhoRegistro { get; set; }
-        internal string tipoRegistro { get; set; }
-        internal string registro { get; set; }
-        internal string tipoOcorrencia { get; set; }
-        internal string cartorio { get; set; }
-        internal string dataOcorrencia { get; set; }
-        internal string moeda { get; set; }
-        internal string valor { get; set; }
-        internal string cidade { get; set; }
-        internal string uf { get; set; }
+        public string tamanhoRegistro { get; set; }
+        public string tipoRegistro { get; set; }
+        public string registro { get; set; }
+        public string tipoOcorrencia { get; set; }
+        public string cartorio { get; set; }
+        public string dataOcorrencia { get; set; }
+        public string moeda { get; set; }
+        public string valor { get; set; }
+        public string cidade { get; set; }
+        public string uf { get; set; }
     }
 }
