@@ -18,8 +18,9 @@ namespace CydeRix.Helper
         }
 
         /// <summary>
-        /// Example: [{..},{..}] gives a two-item list, {..} a one-item list, and null, a string or
-        /// a number an empty list, never null.
+        /// Example: [{..},{..}] gives a two-item list, {..} or a single value that is itself a T
+        /// (a string for List&lt;string&gt;) a one-item list, and null or any other value an empty
+        /// list, never null.
         /// </summary>
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
@@ -28,7 +29,7 @@ namespace CydeRix.Helper
             {
                 return token.ToObject<List<T>>();
             }
-            if (token.Type == JTokenType.Object)
+            if (token.Type == JTokenType.Object || (token as JValue)?.Value is T)
             {
                 T item = token.ToObject<T>();
                 return new List<T> { item };
