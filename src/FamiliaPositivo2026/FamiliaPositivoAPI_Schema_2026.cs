@@ -681,8 +681,7 @@ namespace CydeRix.FamiliaPositivo2026
     }
     
     /// <summary>
-    /// Earlier-query entry whose property names differ from its JSON keys: Tamanho reads
-    /// tamanhoRegistro, and TipoOcorrencia reads tipoRegistro.
+    /// Earlier-query entry; Tamanho reads tamanhoRegistro.
     /// </summary>
     public class ConsultasAnterioresItem
     {
@@ -691,17 +690,17 @@ namespace CydeRix.FamiliaPositivo2026
         public string Tamanho { get; set; }
         
         [Newtonsoft.Json.JsonProperty("tipoRegistro")]
-        public string TipoOcorrencia { get; set; }
+        public string TipoRegistro { get; set; }
         
         [Newtonsoft.Json.JsonProperty("registro")]
         public string Registro { get; set; }
         
-        /// <summary>
-        /// Decodes TipoOcorrencia, which holds the JSON tipoRegistro value. With only a getter it
-        /// binds nothing on deserialization, so an incoming tipoOcorrencia key is dropped. On
-        /// serialization the description is written under that key.
-        /// </summary>
         [Newtonsoft.Json.JsonProperty("tipoOcorrencia")]
+        public string TipoOcorrencia { get; set; }
+
+        /// <summary>
+        /// Decodes TipoOcorrencia through the credit-type lookup on every read.
+        /// </summary>
         public string TipoOcorrenciaDescricao => new Familia.RetornaDescricao_TipoDeCredito().Retorna(TipoOcorrencia);
 
         [Newtonsoft.Json.JsonProperty("data")]
