@@ -43,10 +43,11 @@ namespace CydeRix.DefinePositivo
         public string periodo_final { get; set; }
 
         /// <summary>
-        /// Unlike the other lists, this one has no converter attribute, so Newtonsoft's default
-        /// list handling applies, which expects a JSON array under this key.
+        /// Like the other lists, read through the helper converter, so a single month entry sent
+        /// as an object gives a one-item list.
         /// </summary>
         [JsonProperty("con:consultas_mes")]
+        [JsonConverter(typeof(CydeRix.Helper.SingleOrArrayConverter<Con_Consultas_Mes>))]
         public List<Con_Consultas_Mes> consultas_mes { get; set; }
 
         [JsonProperty("con:ultimas_consultas")]

@@ -71,7 +71,7 @@ namespace CydeRix.Familia
                         resposta = "CRUZADO";
                         break;
                     case "NCZ$":
-                        resposta = "CRUZEIRO NOVO";
+                        resposta = "CRUZADO NOVO";
                         break;
                     case "RCR$":
                         resposta = "CRUZEIRO REAL";

@@ -355,7 +355,7 @@ namespace CydeRix.Static
                     descricao = "Modulo";
                     break;
                 case "MRG":
-                    descricao = "Projeção";
+                    descricao = "Margem";
                     break;
                 case "MRO":
                     descricao = "Morro";
@@ -499,7 +499,7 @@ namespace CydeRix.Static
                     descricao = "Rua de Pedestre";
                     break;
                 case "RPR":
-                    descricao = "Margem";
+                    descricao = "Projeção";
                     break;
                 case "RTN":
                     descricao = "Retorno";

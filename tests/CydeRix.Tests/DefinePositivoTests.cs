@@ -114,6 +114,8 @@ namespace CydeRix.Tests
             Assert.Equal("BANCO UM", Assert.Single(JsonConvert.DeserializeObject<Con_Ultimas_Consultas>(
                 """{ "con:consulta": { "con:razao_social": "BANCO UM" } }""").consulta).razao_social);
             Assert.Empty(JsonConvert.DeserializeObject<Con_Ultimas_Consultas>("""{ "con:consulta": "texto" }""").consulta);
+            Assert.Equal("3", Assert.Single(JsonConvert.DeserializeObject<Con_Consultas>(
+                """{ "con:consultas_mes": { "con:mes_ano": "032024", "con:quantidade": "3" } }""").consultas_mes).quantidade);
         }
     }
 }

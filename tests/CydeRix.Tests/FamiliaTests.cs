@@ -89,6 +89,7 @@ namespace CydeRix.Tests
             Assert.Equal("%", moeda.Retorna("9"));
             Assert.Equal("REAL", moeda.Retorna("r$"));
             Assert.Equal("CRUZEIRO REAL", moeda.Retorna("RCR$"));
+            Assert.Equal("CRUZADO NOVO", moeda.Retorna(moeda.Retorna("2")));
             Assert.Equal("NÃO INFORMADO", moeda.Retorna("  "));
             Assert.Equal("NÃO INFORMADO", moeda.Retorna(null));
             Assert.Equal("NÃO INFORMADO", moeda.Retorna("7"));
@@ -99,6 +100,7 @@ namespace CydeRix.Tests
         {
             Assert.Equal("Avenida", " av ".Descricao());
             Assert.Equal("Área Verde", "a v".Descricao());
+            Assert.Equal(("Margem", "Projeção"), ("MRG".Descricao(), "RPR".Descricao()));
             Assert.Equal("Rua", "Av.".Descricao());
             Assert.Equal("Rua", "   ".Descricao());
             Assert.Equal("Rua", TipoLogradouro.Descricao(null));
